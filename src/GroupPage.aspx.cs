@@ -28,6 +28,10 @@ public partial class View_Page_GroupPage : System.Web.UI.Page
     /// </remarks>
     protected global::Telerik.Web.UI.RadGrid GroupGrid;
 
+    private PolicyController policyController = new PolicyController();
+
+    private System.Data.DataTable pCollection;
+
     /// <summary>
     /// Runs on every request, postbacks included, so the grid always binds to a freshly fetched
     /// list. NeedDataSource depends on this having run first.
@@ -37,11 +41,10 @@ public partial class View_Page_GroupPage : System.Web.UI.Page
         pCollection = policyController.GetGroupList();
     }
 
-    /// <summary>
-    /// Left empty: the grid raises the command but no group is deleted.
-    /// </summary>
     protected void GroupGrid_DeleteCommand(object source, Telerik.Web.UI.GridCommandEventArgs e)
     {
+        policyController.DeleteGroup(e.Item.GetDataKeyValue("ID"));
+        pCollection = policyController.GetGroupList();
     }
 
     protected void GroupGrid_DataBound(object sender, Telerik.Web.UI.GridItemEventArgs e)
