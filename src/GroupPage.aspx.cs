@@ -30,7 +30,7 @@ public partial class View_Page_GroupPage : System.Web.UI.Page
 
     private PolicyController policyController = new PolicyController();
 
-    private System.Data.DataTable pCollection;
+    private System.Data.DataTable groupList;
 
     /// <summary>
     /// Runs on every request, postbacks included, so the grid always binds to a freshly fetched
@@ -38,13 +38,13 @@ public partial class View_Page_GroupPage : System.Web.UI.Page
     /// </summary>
     protected void Page_Load(object sender, System.EventArgs e)
     {
-        pCollection = policyController.GetGroupList();
+        groupList = policyController.GetGroupList();
     }
 
     protected void GroupGrid_DeleteCommand(object source, Telerik.Web.UI.GridCommandEventArgs e)
     {
         policyController.DeleteGroup(e.Item.GetDataKeyValue("ID"));
-        pCollection = policyController.GetGroupList();
+        groupList = policyController.GetGroupList();
     }
 
     protected void GroupGrid_DataBound(object sender, Telerik.Web.UI.GridItemEventArgs e)
@@ -63,6 +63,6 @@ public partial class View_Page_GroupPage : System.Web.UI.Page
     {
         // RadGrid raises this whenever it needs rows (first load, paging, sorting, rebind), so the
         // grid must not be bound anywhere else with DataBind.
-        GroupGrid.DataSource = pCollection;
+        GroupGrid.DataSource = groupList;
     }
 }
